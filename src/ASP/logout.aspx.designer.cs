@@ -37,9 +37,6 @@ namespace ASP {
         private System.Web.UI.LiteralControl @__BuildControl__control2() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("\r\n\r\n<!DOCTYPE html PUBLIC \"-//W3C//DTD XHTML 1.0 Transitional//EN\" \"http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd\">\r\n\r\n<html xmlns=\"http://www.w3.org/1999/xhtml\">\r\n");
-#pragma warning disable 219
-            privado_logout_aspx @__ctrl1 = this;
-#pragma warning restore 219
             object[] parameters = new object[5];
             parameters[0] = @__ctrl;
             parameters[1] = null;
@@ -76,9 +73,6 @@ namespace ASP {
             @__ctrl1 = this.@__BuildControl__control4();
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl1);
-#pragma warning disable 219
-            privado_logout_aspx @__ctrl4 = this;
-#pragma warning restore 219
             object[] parameters = new object[5];
             parameters[0] = @__ctrl;
             parameters[1] = null;
@@ -93,9 +87,6 @@ namespace ASP {
         private global::System.Web.UI.HtmlControls.HtmlTitle @__BuildControl__control4() {
             global::System.Web.UI.HtmlControls.HtmlTitle @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTitle();
-#pragma warning disable 219
-            privado_logout_aspx @__ctrl1 = this;
-#pragma warning restore 219
             object[] parameters = new object[5];
             parameters[0] = @__ctrl;
             parameters[1] = null;
@@ -110,9 +101,6 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl @__BuildControl__control5() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("\r\n<body>\r\n    ");
-#pragma warning disable 219
-            privado_logout_aspx @__ctrl1 = this;
-#pragma warning restore 219
             object[] parameters = new object[5];
             parameters[0] = @__ctrl;
             parameters[1] = null;
@@ -127,9 +115,6 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl @__BuildControl__control6() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("\r\n    <div>\r\n    \r\n    </div>\r\n    ");
-#pragma warning disable 219
-            privado_logout_aspx @__ctrl1 = this;
-#pragma warning restore 219
             object[] parameters = new object[5];
             parameters[0] = @__ctrl;
             parameters[1] = null;
@@ -150,9 +135,6 @@ namespace ASP {
             @__ctrl1 = this.@__BuildControl__control6();
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl1);
-#pragma warning disable 219
-            privado_logout_aspx @__ctrl4 = this;
-#pragma warning restore 219
             object[] parameters = new object[5];
             parameters[0] = @__ctrl;
             parameters[1] = null;
@@ -167,9 +149,6 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl @__BuildControl__control7() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("\r\n</body>\r\n</html>\r\n");
-#pragma warning disable 219
-            privado_logout_aspx @__ctrl1 = this;
-#pragma warning restore 219
             object[] parameters = new object[5];
             parameters[0] = @__ctrl;
             parameters[1] = null;
